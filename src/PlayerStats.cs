@@ -1,0 +1,4 @@
+public class PlayerStats
+{
+	public int coinCount;
+}

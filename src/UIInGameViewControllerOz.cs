@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class UIInGameViewControllerOz : MonoBehaviour
+{
+	public GameObject postGameView;
+
+	public void OnDiePostGame ()
+	{
+		postGameView.SetActive (true);
+	}
+}
